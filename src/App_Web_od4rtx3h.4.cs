@@ -53,7 +53,7 @@ public class forgotpwd : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
             
             SmtpClient smtp = new SmtpClient();
             MailAddress from = new MailAddress("info@pawplanner.example", "PawPlanner");
-            string body = System.IO.File.ReadAllText(HostingEnvironment.ApplicationPhysicalPath + "\\emails\\password_template.html");
+            string body = System.IO.File.ReadAllText(System.IO.Path.Combine(HostingEnvironment.ApplicationPhysicalPath, "emails", "password_template.html"));
             body = body.Replace("{password}", account.password);
             try {
                 MailAddress to = new MailAddress(account.email);

@@ -471,6 +471,66 @@ public class Professional_Page : System.Web.UI.Page, System.Web.SessionState.IRe
         }
     }
     
+    protected void Page_Load(object sender, EventArgs e) {
+        int.TryParse(Request.QueryString["id"], out professionalID);
+        using (PetDataContext db = new PetDataContext()) {
+            Professional professional = db.Professionals.FirstOrDefault(p => p.id == professionalID);
+            if (professional == null) {
+                Response.StatusCode = 404;
+                Response.End();
+            }
+            if (IsPostBack) {
+                return;
+            }
+            Account practice = db.Accounts.First(a => a.id == professional.accountid);
+            string imageFolder = "~/" + ConfigurationManager.AppSettings["ProfessionalImageFolder"];
+            professionalName.InnerText = professional.firstname + " " + professional.lastname;
+            practiceName.InnerText = practice.name;
+            address_box.InnerHtml = Server.HtmlEncode(practice.address1) + "<br/>" + Server.HtmlEncode(practice.address2);
+            professionalImage.Src = imageFolder + professional.image;
+            professionalImage_link.HRef = imageFolder + professional.image;
+            CoverImage.Src = imageFolder + professional.coverimage;
+            practiceLogo.Src = imageFolder + practice.logo;
+            practiceLogo.Visible = !string.IsNullOrEmpty(practice.logo);
+            professionalDescription.InnerHtml = professional.description;
+            ServicesOfferedPanel.Visible = !string.IsNullOrEmpty(professional.description);
+            DealsDescription.InnerHtml = professional.deals;
+            DealsPanel.Visible = !string.IsNullOrEmpty(professional.deals);
+            AdditionalInformationDescription.InnerHtml = professional.additionalinformation;
+            AdditionalInformationPanel.Visible = !string.IsNullOrEmpty(professional.additionalinformation);
+            FunFactsDescription.InnerHtml = professional.funfacts;
+            FunFactsPanel.Visible = !string.IsNullOrEmpty(professional.funfacts);
+
+            ProfessionalReview[] reviews = db.ProfessionalReviews.Where(r => r.professionalid == professionalID).OrderByDescending(r => r.occurred).ToArray();
+            if (reviews.Any(r => r.RatingRecommend.HasValue)) {
+                OverallRating.CurrentRating = (int)Math.Round(reviews.Where(r => r.RatingRecommend.HasValue).Average(r => r.RatingRecommend.Value));
+            }
+            ReviewsRepeater.DataSource = reviews;
+            ReviewsRepeater.DataBind();
+            noReviews.Visible = reviews.Length == 0;
+
+            ProfessionalImage[] images = db.ProfessionalImages.Where(i => i.professionalid == professionalID).ToArray();
+            professionalImagesRepeater.DataSource = images;
+            professionalImagesRepeater.DataBind();
+            professionalImages.Visible = images.Length > 0;
+            HappyCustomersImage[] happyImages = db.HappyCustomersImages.Where(i => i.professionalid == professionalID).ToArray();
+            HappyCustomersImagesRepeater.DataSource = happyImages;
+            HappyCustomersImagesRepeater.DataBind();
+            HappyCustomersPanel.Visible = happyImages.Length > 0;
+
+            DropDownCategories.DataSource = db.Types.OrderBy(t => t.menuOrder);
+            DropDownCategories.DataBind();
+        }
+        if (_DropDownCategories != string.Empty) {
+            DropDownCategories.SelectedValue = _DropDownCategories;
+        }
+        FillReasons();
+        if (_DropDownReason != string.Empty) {
+            DropDownReason.SelectedValue = _DropDownReason;
+        }
+        FillData();
+    }
+    
     protected void DropDownCategories_SelectedIndexChanged(object sender, EventArgs e) {
         FillReasons();
         FillData();
