@@ -9,10 +9,7 @@ using System.Web.UI.WebControls;
 namespace Artem.Google.UI {
 
     public enum MapType {
-        Roadmap,
-        Satellite,
-        Hybrid,
-        Terrain
+        Roadmap
     }
 
     public class LatLng {

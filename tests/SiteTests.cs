@@ -115,6 +115,7 @@ public class SiteTests {
         string html = Html("Professional.aspx?id=207");
         Assert.Contains(">Jane Doe</h1>", html);
         Assert.Contains(">Happy Paws Clinic</h2>", html);
+        Assert.Equal(3, Regex.Matches(html, "filledRatingStar_big").Count); // the average of 4 and 2
         Assert.Contains("by Olivia Owner (verified Patient)", html);
         Assert.Contains("Very kind &lt;b&gt;vet&lt;/b&gt;", html);
         Assert.Contains("title=\"Would recommend\"", html);
