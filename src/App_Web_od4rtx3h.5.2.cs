@@ -652,7 +652,7 @@ public class Professional_Page : System.Web.UI.Page, System.Web.SessionState.IRe
             if (!markers.ContainsKey(item.accountid)) {
                 Artem.Google.UI.Marker marker = new Artem.Google.UI.Marker();
                 marker.Position = new Artem.Google.UI.LatLng(item.latitude, item.longitude);
-                marker.Info = item.firstname + " " + item.lastname + " (" + item.name + ")<br/>" + item.address1 + "<br/>" + item.address2;
+                marker.Info = Server.HtmlEncode(item.firstname + " " + item.lastname + " (" + item.name + ")") + "<br/>" + Server.HtmlEncode(item.address1) + "<br/>" + Server.HtmlEncode(item.address2);
                 string iconUrl = "http://maps.google.com/mapfiles/marker" + char.ConvertFromUtf32(char.ConvertToUtf32("A", 0) + markerIndex) + ".png";
                 string shadowUrl = "~/img/shadow50.png";
                 marker.Icon = new Artem.Google.UI.MarkerImage() { Url = iconUrl.Replace("~/", baseUrl), Size = new Artem.Google.UI.Size(20, 34) };
@@ -674,7 +674,7 @@ public class Professional_Page : System.Web.UI.Page, System.Web.SessionState.IRe
             
             reviewTitle.Text = review.occurred.ToString("MMMM dd, yyyy");
             if (review.useUserName) {
-                reviewTitle.Text += " by " + review.Appointment.Account.firstname + " " + review.Appointment.Account.lastname + " (verified Patient)";
+                reviewTitle.Text += " by " + Server.HtmlEncode(review.Appointment.Account.firstname + " " + review.Appointment.Account.lastname) + " (verified Patient)";
             } else {
                 reviewTitle.Text += " by anonymus user";
             }
@@ -693,7 +693,7 @@ public class Professional_Page : System.Web.UI.Page, System.Web.SessionState.IRe
                 Literal startHide = (Literal)e.Item.FindControl("startHide");
                 startHide.Visible = true;
             }
-            if (e.Item.ItemIndex == ReviewsRepeater.Items.Count && e.Item.ItemIndex != 0) {
+            if (e.Item.ItemIndex == ((ProfessionalReview[])ReviewsRepeater.DataSource).Length - 1 && e.Item.ItemIndex != 0) {
                 Literal endHide = (Literal)e.Item.FindControl("endHide");
                 endHide.Visible = true;
             }

@@ -121,6 +121,11 @@ public class SiteTests {
         Assert.Contains("title=\"Would recommend\"", html);
         Assert.Contains("title=\"Over an hour\"", html);
         Assert.Contains("by anonymus user", html);
+        Assert.Contains("by Tom &amp; Ann Smith (verified Patient)", html);
+        // the hidden reviews close once, after the last one
+        Assert.Single(Regex.Matches(html, "Read more reviews").Cast<Match>());
+        Assert.True(html.IndexOf("Read more reviews") > html.IndexOf("Quick visit"));
+        Assert.Contains("Jane Doe (Happy Paws Clinic)<br/>12 Bark &amp; Main Street<br/>Springfield", html); // the map marker
         Assert.Equal(new[] { "Checkup", "Surgery" }, Options(html, "DropDownReason"));
         Assert.Equal(Enumerable.Range(0, 7).Select(Day), DayHeaders(html));
         // 10:00 tomorrow is taken by an appointment; 21:00 is after the day's end (20:00)
@@ -161,7 +166,7 @@ public class SiteTests {
     public void Test4ShowsProfessional207ForACheckup() {
         string html = Html("test4.aspx");
         Assert.Contains("<span class=\"marker\">A</span>", html);
-        Assert.Contains("Happy Paws Clinic<br/>12 Bark Street<br/>Springfield", html);
+        Assert.Contains("Happy Paws Clinic<br/>12 Bark &amp; Main Street<br/>Springfield", html);
         Assert.Equal(new[] { "", "09:00", "14:00", "", "", "", "" }, DayCells(html));
     }
 }
