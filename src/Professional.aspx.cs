@@ -634,7 +634,7 @@ public class Professional_Page : System.Web.UI.Page, System.Web.SessionState.IRe
         }
     }
     
-    private void SetupMap(ResultItem[] ResultItemsS) {
+    private void SetupMap(ResultItem[] results) {
         if (Location == null) {
             GoogleMap1.Visible = false;
             return;
@@ -648,7 +648,7 @@ public class Professional_Page : System.Web.UI.Page, System.Web.SessionState.IRe
         string baseUrl = "http://" + HttpContext.Current.Request.Url.Host + HttpContext.Current.Request.ApplicationPath + "/";
         Dictionary<int, Artem.Google.UI.Marker> markers = new Dictionary<int, Artem.Google.UI.Marker>();
         int markerIndex = 0;
-        foreach (ResultItem item in ResultItemsS) {
+        foreach (ResultItem item in results) {
             if (!markers.ContainsKey(item.accountid)) {
                 Artem.Google.UI.Marker marker = new Artem.Google.UI.Marker();
                 marker.Position = new Artem.Google.UI.LatLng(item.latitude, item.longitude);

@@ -24,16 +24,15 @@ public partial class test4 : System.Web.UI.Page, System.Web.SessionState.IRequir
         if (!IsPostBack)
         {
             ResultItems = new PetService().GetProfessional(207, 3);
-            int resonID = 13;
-            var ResultItemsAvailableTime = ResultItems.ToArray();
-            ResultItemsAvailableTime = new PetService().GetProfessionalCalendarAvailableForReason(ResultItemsAvailableTime, resonID);
+            int reasonID = 13;
+            var availableItems = new PetService().GetProfessionalCalendarAvailableForReason(ResultItems, reasonID);
             foreach (ResultItem ri in ResultItems)
-                if (ResultItemsAvailableTime.FirstOrDefault(r => r.id == ri.id) == null && ri.calendar != null)
+                if (availableItems.FirstOrDefault(r => r.id == ri.id) == null && ri.calendar != null)
                     ri.calendar = null;
             
-            var t = ResultItems.Where(ri => (ri.reasons.Where(r => r.id == resonID).Count() > 0)).Select(r => new { ResultItem = r, value = ResultItemsAvailableTime.Where(a => a.id == r.id).Count() }).Where(r => r.ResultItem.id == 207).Select(r => r.ResultItem).ToArray();
-            ResultItems = t;                
-            RepeaterOffices.DataSource = t;
+            var results = ResultItems.Where(ri => (ri.reasons.Where(r => r.id == reasonID).Count() > 0)).Select(r => new { ResultItem = r, value = availableItems.Where(a => a.id == r.id).Count() }).Where(r => r.ResultItem.id == 207).Select(r => r.ResultItem).ToArray();
+            ResultItems = results;
+            RepeaterOffices.DataSource = results;
             RepeaterOffices.DataBind();
         }
     }
