@@ -567,7 +567,12 @@ public class Professional_Page : System.Web.UI.Page, System.Web.SessionState.IRe
         ResultItems = new PetService().GetProfessional(professionalID, int.Parse(DropDownCategories.SelectedValue));
         
         DateTime start = CalendarStart;
-        DateTime finish = start.AddDays(7 + SkipDays.Length * SkipDays.Length);
+        DateTime finish = start;
+        for (int shown = 0; shown < 7; finish = finish.AddDays(1)) {
+            if (!SkipDays.Contains(finish.DayOfWeek)) {
+                shown++;
+            }
+        }
         int reasonID = int.Parse(DropDownReason.SelectedValue);
         
         ResultItem[] availableItems = ResultItems

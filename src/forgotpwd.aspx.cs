@@ -51,22 +51,24 @@ public class forgotpwd : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
                 return;
             }
             
-            SmtpClient smtp = new SmtpClient();
-            MailAddress from = new MailAddress("info@pawplanner.example", "PawPlanner");
-            string body = System.IO.File.ReadAllText(System.IO.Path.Combine(HostingEnvironment.ApplicationPhysicalPath, "emails", "password_template.html"));
-            body = body.Replace("{password}", account.password);
-            try {
-                MailAddress to = new MailAddress(account.email);
-                MailMessage message = new MailMessage(from, to);
-                message.Subject = "Your pawplanner.example password";
-                message.IsBodyHtml = true;
-                message.Body = body;
-                smtp.Send(message);
-            } catch (Exception) {
-                LiteralMsg.Text = "Error sending email!";
-                return;
+            using (SmtpClient smtp = new SmtpClient()) {
+                MailAddress from = new MailAddress("info@pawplanner.example", "PawPlanner");
+                string body = System.IO.File.ReadAllText(System.IO.Path.Combine(HostingEnvironment.ApplicationPhysicalPath, "emails", "password_template.html"));
+                body = body.Replace("{password}", account.password);
+                try {
+                    MailAddress to = new MailAddress(account.email);
+                    using (MailMessage message = new MailMessage(from, to)) {
+                        message.Subject = "Your pawplanner.example password";
+                        message.IsBodyHtml = true;
+                        message.Body = body;
+                        smtp.Send(message);
+                    }
+                } catch (Exception) {
+                    LiteralMsg.Text = "Error sending email!";
+                    return;
+                }
+                LiteralMsg.Text = "The password was sent!";
             }
-            LiteralMsg.Text = "The password was sent!";
         }
     }
 }
